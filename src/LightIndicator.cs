@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class LightIndicator : MonoBehaviour
+{
+    /// <summary>
+    /// Never read or written in this class.
+    /// </summary>
+    private bool isCorrect;
+}
