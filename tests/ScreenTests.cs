@@ -1,0 +1,24 @@
+using Xunit;
+
+public class ScreenTests
+{
+    // Job 13: Restart and Quit appear after three seconds; Restart returns to the maze, Quit
+    // quits.
+    [Fact]
+    public void DeathScreenOffersRestartAndQuitAfterThreeSeconds()
+    {
+        Assert.EndsWith("scene 6\n", Play.Start(Play.Then(Play.ToMaze, new[] { "wait 120" })));
+        Assert.Equal("no active button Restart\n", Play.Run("wait 2.9", "button Restart"));
+        Assert.Equal("scene 1\n", Play.Run("wait 0.2", "button Restart"));
+        Assert.Equal("scene 6\n", Play.Run("wait 120.1"));
+        Assert.Equal("quit\n", Play.Run("wait 3.1", "button Quit"));
+    }
+
+    // Job 14: a click on the win screen quits.
+    [Fact]
+    public void WinScreenQuitsOnClick()
+    {
+        Play.Start(Play.Then(Play.ToMaze, Play.AllCoins, Play.ToKey, new[] { "wait 4", "key s" }));
+        Assert.Equal("quit\n", Play.Run("click 0 0"));
+    }
+}
