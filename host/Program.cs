@@ -288,7 +288,7 @@ internal static class Scenes
             Trigger("Coin" + (i / 2 + 1), "Coin", coins[i], coins[i + 1]);
         }
         Trigger("Key", "Key", 0, 8);
-        Portal("Green", green, -6, -4, -2, 0);
+        Portal("Green", green, -6, -4, -2, 2);
         Portal("Red", red, -6, 2, 5, -2);
 
         TextMeshProUGUI score = Make("ScoreText").AddComponent<TextMeshProUGUI>();

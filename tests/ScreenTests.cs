@@ -7,10 +7,12 @@ public class ScreenTests
     [Fact]
     public void DeathScreenOffersRestartAndQuitAfterThreeSeconds()
     {
-        Assert.EndsWith("scene 6\n", Play.Start(Play.Then(Play.ToMaze, new[] { "wait 120" })));
+        string[] toDeath = Play.Then(Play.AllCoins, Play.ToKey, new[] { "wait 4", "key g" });
+        Assert.EndsWith("scene 6\n", Play.Start(Play.Then(Play.ToMaze, toDeath)));
         Assert.Equal("no active button Restart\n", Play.Run("wait 2.9", "button Restart"));
         Assert.Equal("scene 1\n", Play.Run("wait 0.2", "button Restart"));
-        Assert.Equal("scene 6\n", Play.Run("wait 120.1"));
+        Assert.EndsWith("scene 6\n", Play.Run(toDeath));
+        Assert.Equal("no active button Quit\n", Play.Run("button Quit"));
         Assert.Equal("quit\n", Play.Run("wait 3.1", "button Quit"));
     }
 
