@@ -88,16 +88,15 @@ public class GameBoardClicking : MonoBehaviour
     {
         if (Input.GetMouseButtonDown(0))
         {
-            // Passed as Raycast's distance argument, not its layer mask, so the hit is not limited
-            // to OnScreenControls.
+            // Only colliders on OnScreenControls, the track buttons, can be hit.
             int layerMask = (int)LayerMask.GetMask("OnScreenControls");
-            RaycastHit2D hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero, layerMask);
+            RaycastHit2D hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero, Mathf.Infinity, layerMask);
 
             if (hit.collider != null)
             {
                 Debug.Log(hit.collider.gameObject.name);
                 src.Play();
-                // Any collider hit here must carry a TrackButton.
+                // Every collider on that layer carries a TrackButton.
                 hit.collider.gameObject.GetComponent<TrackButton>().onClick();
             }
         }

@@ -80,7 +80,7 @@ public class MazeTests
     [Fact]
     public void PortalsLeadToPuzzlesThenTeleport()
     {
-        Assert.Contains("green\nscene 2\n", Play.Start(new[] { 0, 0, 0 }, Play.Then(Play.ToMaze, new[] { "hold a 1.2" })));
+        Assert.Contains("green\nscene 2\n", Play.Start(new[] { 0, 0, 0, 1 }, Play.Then(Play.ToMaze, new[] { "hold a 1.2" })));
         PlayerInfo info = Play.Get<PlayerInfo>("PlayerPreferences");
         Assert.Equal("green", info.CurrentPortalColour);
         Assert.InRange(info.playerLastLocation.x, -5.01f, -4.89f);
