@@ -21,6 +21,7 @@ internal static class Play
     /// From the last coin: through the door's gap to the key.
     /// </summary>
     internal static readonly string[] ToKey = { "hold a 0.4", "hold w 1.2" };
+    internal static readonly string[] ToBlocks = Then(ToMaze, AllCoins, ToKey, new[] { "wait 4" });
 
     private static StringWriter output;
 

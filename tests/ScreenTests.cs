@@ -20,7 +20,7 @@ public class ScreenTests
     [Fact]
     public void WinScreenQuitsOnClick()
     {
-        Play.Start(Play.Then(Play.ToMaze, Play.AllCoins, Play.ToKey, new[] { "wait 4", "key s" }));
+        Play.Start(Play.Then(Play.ToBlocks, new[] { "key s" }));
         Assert.Equal("quit\n", Play.Run("click 0 0"));
     }
 }

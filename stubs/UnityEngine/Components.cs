@@ -111,7 +111,7 @@ namespace UnityEngine
         /// </summary>
         public Material material
         {
-            get { return ownMaterial ??= new Material { name = gameObject.name }; }
+            get { return ownMaterial ??= new Material(); }
         }
     }
 
