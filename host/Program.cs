@@ -150,8 +150,8 @@ public static class Program
 
     private static void Press(string name)
     {
-        Button button = Engine.objects.Where(o => o.name == name && o.activeInHierarchy)
-            .Select(o => o.GetComponent<Button>()).FirstOrDefault(b => b != null);
+        GameObject go = Find(name);
+        Button button = go != null && go.activeInHierarchy ? go.GetComponent<Button>() : null;
         if (button == null)
         {
             Console.WriteLine("no active button " + name);

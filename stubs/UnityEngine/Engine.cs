@@ -64,21 +64,9 @@ namespace UnityEngine
                     Call(b, "Start");
                 }
             }
-            foreach (MonoBehaviour b in Behaviours(null))
-            {
-                if (Live(b) && b.started)
-                {
-                    Call(b, "FixedUpdate");
-                }
-            }
+            Message("FixedUpdate");
             Physics2D.Step();
-            foreach (MonoBehaviour b in Behaviours(null))
-            {
-                if (Live(b) && b.started)
-                {
-                    Call(b, "Update");
-                }
-            }
+            Message("Update");
             foreach (Routine r in routines.ToArray())
             {
                 if (!Live(r.owner))
@@ -106,6 +94,20 @@ namespace UnityEngine
                 }
             }
             doomed.Clear();
+        }
+
+        /// <summary>
+        /// Calls the message on every started behaviour that is still live.
+        /// </summary>
+        private static void Message(string name)
+        {
+            foreach (MonoBehaviour b in Behaviours(null))
+            {
+                if (Live(b) && b.started)
+                {
+                    Call(b, name);
+                }
+            }
         }
 
         internal static void StartRoutine(MonoBehaviour owner, IEnumerator body)

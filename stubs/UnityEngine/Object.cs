@@ -96,7 +96,7 @@ namespace UnityEngine
         /// </summary>
         public T AddComponent<T>() where T : Component
         {
-            T component = (T)System.Activator.CreateInstance(typeof(T), true);
+            T component = (T)System.Activator.CreateInstance(typeof(T));
             component.gameObject = this;
             components.Add(component);
             if (!Engine.building && activeInHierarchy && component is MonoBehaviour behaviour)

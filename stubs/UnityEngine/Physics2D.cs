@@ -139,14 +139,14 @@ namespace UnityEngine
         internal static void Step()
         {
             List<Collider2D> colliders = Colliders();
-            foreach (Collider2D own in colliders.ToArray())
+            foreach (Rigidbody2D body in Engine.objects.Select(go => go.GetComponent<Rigidbody2D>()).Where(b => b != null).ToArray())
             {
-                Rigidbody2D body = own.GetComponent<Rigidbody2D>();
-                if (body == null || own.destroyed || !own.gameObject.activeInHierarchy)
+                Collider2D own = body.GetComponent<Collider2D>();
+                if (own == null || !body.gameObject.activeInHierarchy)
                 {
                     continue;
                 }
-                List<Collider2D> others = colliders.Where(c => c.gameObject != own.gameObject && c.gameObject.activeInHierarchy).ToList();
+                List<Collider2D> others = colliders.Where(c => c.gameObject != body.gameObject && c.gameObject.activeInHierarchy).ToList();
                 Vector3 from = body.transform.position;
                 Vector2 to = (Vector2)from + body.velocity * Time.deltaTime;
                 List<Collider2D> solids = others.Where(c => !c.isTrigger && own.Overlaps(to, c)).ToList();
