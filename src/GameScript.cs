@@ -104,8 +104,8 @@ public class GameScript : MonoBehaviour
                     continue;
                 }
                 Vector3 temp = tiles[i].targetPosition;
-                // The int Range excludes the max, so indices 0 to Length-3 are drawn.
-                int randomIndex = Random.Range(0, tiles.Length - 2); // Exclude empty space here
+                // The int Range excludes the max, so the empty space's index is never drawn.
+                int randomIndex = Random.Range(0, tiles.Length - 1); // Exclude empty space here
                 // Target positions swap along with array slots so slot order and board layout stay
                 // in step.
                 tiles[i].targetPosition = tiles[randomIndex].targetPosition;

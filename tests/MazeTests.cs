@@ -6,10 +6,9 @@ using Xunit;
 public class MazeTests
 {
     /// <summary>
-    /// The portal's roll, then the shuffle's: each tile keeps its slot but the last two, which
-    /// swap (an odd count, so the board shuffles again), then swap back.
+    /// The portal's roll, then the shuffle's: each tile keeps its slot.
     /// </summary>
-    internal static readonly int[] ToSolvedTiles = { 1, 0, 1, 2, 3, 4, 5, 6, 6, 0, 1, 2, 3, 4, 5, 6, 6 };
+    internal static readonly int[] ToSolvedTiles = { 1, 0, 1, 2, 3, 4, 5, 6, 7 };
 
     private static Vector3 PlayerAt()
     {

@@ -88,7 +88,8 @@ internal static class Play
     }
 
     /// <summary>
-    /// Gives the scripted values first, then random ones.
+    /// Gives the scripted values first, each wrapped into the range asked for as a real roll
+    /// would be, then random ones.
     /// </summary>
     private sealed class Rolls : System.Random
     {
@@ -101,7 +102,7 @@ internal static class Play
 
         public override int Next(int minValue, int maxValue)
         {
-            return next.Count > 0 ? next.Dequeue() : base.Next(minValue, maxValue);
+            return next.Count > 0 ? minValue + next.Dequeue() % (maxValue - minValue) : base.Next(minValue, maxValue);
         }
     }
 }
