@@ -151,6 +151,7 @@ public class MoveController : MonoBehaviour
             {
                 win.SetActive(true);
             }
+            CurrItem = null;
         }   
     }
 

@@ -19,6 +19,9 @@ public class BlocksTests
         Assert.EndsWith("scene 3\n", Play.Start(Play.ToBlocks));
         Play.Run("drag -1 -1 -0.5 -3");
         Assert.Equal(new Vector3(-1, -3, 0), At("Small1"));
+        // A drag that starts on empty space moves no block.
+        Play.Run("drag -1 -1 -1 0");
+        Assert.Equal(new Vector3(-1, -3, 0), At("Small1"));
         Play.Run("drag -3 4 -1 4");
         Assert.Equal(new Vector3(-3, 4, 0), At("Vertical1"));
         Play.Run("drag 1 -1 1 -3", "drag 0 1 0 -1", "drag 0 4 0 2");
