@@ -20,7 +20,9 @@ public class PlayerInfo : MonoBehaviour
         int numOfPlayersStats = GameObject.FindGameObjectsWithTag("PlayerPreferences").Length;
         if((numOfPlayersStats > 1))
         {
-            // Destroy is deferred, so the rest of Awake still runs on the copy.
+            // Destroy is deferred, so the rest of Awake still runs on the copy; untagged, it is
+            // not found in the meantime.
+            gameObject.tag = "Untagged";
             Destroy(gameObject);
         }
         Portals = new Dictionary<string, bool>();
