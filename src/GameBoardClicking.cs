@@ -10,7 +10,7 @@ public class GameBoardClicking : MonoBehaviour
     public Color correctStateColour;
     public Color misstimedColour;
     public GameObject indicator;
-    private PlayerInfo PlayerPreferences;
+    private PlayerInfo playerPreferences;
     public GameObject UnlockCanvasObj;
 
     void Start()
@@ -18,9 +18,7 @@ public class GameBoardClicking : MonoBehaviour
         src = GetComponent<AudioSource>();
         gears = GameObject.FindGameObjectsWithTag("Gear");
 
-        GameObject[] playerStats = GameObject.FindGameObjectsWithTag("PlayerPreferences");
-        GameObject player = playerStats[0];
-        PlayerPreferences = player.GetComponent<PlayerInfo>();
+        playerPreferences = GameObject.FindGameObjectsWithTag("PlayerPreferences")[0].GetComponent<PlayerInfo>();
 
 
         // Range's int overload excludes the max, so this picks 0, 1 or 2; audioTracks needs at
@@ -79,7 +77,7 @@ public class GameBoardClicking : MonoBehaviour
     {
         if(CheckWinState())
         {
-            PlayerPreferences.unlockPortal();
+            playerPreferences.unlockPortal();
             SceneManager.LoadScene(1);
         }
     }
@@ -89,7 +87,7 @@ public class GameBoardClicking : MonoBehaviour
         if (Input.GetMouseButtonDown(0))
         {
             // Only colliders on OnScreenControls, the track buttons, can be hit.
-            int layerMask = (int)LayerMask.GetMask("OnScreenControls");
+            int layerMask = LayerMask.GetMask("OnScreenControls");
             RaycastHit2D hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero, Mathf.Infinity, layerMask);
 
             if (hit.collider != null)

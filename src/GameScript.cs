@@ -8,15 +8,13 @@ public class GameScript : MonoBehaviour
     [SerializeField] private TilesScript[] tiles = null;
 
     private int emptySpaceIdx;
-    private PlayerInfo PlayerPreferences;
+    private PlayerInfo playerPreferences;
     public AudioSource src;
     // Start is called before the first frame update
     void Start()
     {
         _camera = Camera.main;
-        GameObject[] playerStats = GameObject.FindGameObjectsWithTag("PlayerPreferences");
-        GameObject player = playerStats[0];
-        PlayerPreferences = player.GetComponent<PlayerInfo>();
+        playerPreferences = GameObject.FindGameObjectsWithTag("PlayerPreferences")[0].GetComponent<PlayerInfo>();
         // The last slot starts as the empty space and holds null after moves.
         emptySpaceIdx = tiles.Length - 1;
         Shuffle();
@@ -28,7 +26,7 @@ public class GameScript : MonoBehaviour
         if (Input.GetMouseButtonDown(0))
         {
             Ray ray = _camera.ScreenPointToRay(Input.mousePosition);
-            RaycastHit2D hit = Physics2D.Raycast(ray.origin, ray.direction);;
+            RaycastHit2D hit = Physics2D.Raycast(ray.origin, ray.direction);
             
             // Only tiles within 3.5 units of the gap can move, which limits moves to neighbours of
             // the gap.
@@ -82,7 +80,7 @@ public class GameScript : MonoBehaviour
     {
         if(isSolved())
         {
-            PlayerPreferences.unlockPortal();
+            playerPreferences.unlockPortal();
             SceneManager.LoadScene(1);
         }
     }
@@ -103,18 +101,18 @@ public class GameScript : MonoBehaviour
                 {
                     continue;
                 }
-                Vector3 temp = tiles[i].targetPosition;
+                Vector3 tempPosition = tiles[i].targetPosition;
                 // The int Range excludes the max, so the empty space's index is never drawn.
                 int randomIndex = Random.Range(0, tiles.Length - 1); // Exclude empty space here
                 // Target positions swap along with array slots so slot order and board layout stay
                 // in step.
                 tiles[i].targetPosition = tiles[randomIndex].targetPosition;
-                tiles[randomIndex].targetPosition = temp;
+                tiles[randomIndex].targetPosition = tempPosition;
 
                 // Swap tiles
-                TilesScript temp2 = tiles[randomIndex];
+                TilesScript tempTile = tiles[randomIndex];
                 tiles[randomIndex] = tiles[i];
-                tiles[i] = temp2;
+                tiles[i] = tempTile;
             }
 
             // Check solvability after shuffling
@@ -148,7 +146,6 @@ public class GameScript : MonoBehaviour
             {
                 continue;
             }
-            int temp = 0;
             // j starts at i, but a tile never counts against itself, so the count holds.
             for (int j = i; j < tiles.Length; j++)
             {
@@ -158,11 +155,9 @@ public class GameScript : MonoBehaviour
                 }
                 if (tiles[i].tileNumber > tiles[j].tileNumber)
                 {
-                    temp++;
+                    inversions++;
                 }
             }
-
-            inversions += temp;
         }
         
         return inversions;

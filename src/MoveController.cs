@@ -24,7 +24,7 @@ public class MoveController : MonoBehaviour
     public Transform key;
 
     //first line -3, 5   ->  3, 5
-    //Fisrt row first: -3, 5     last: -3, -3
+    //First row first: -3, 5     last: -3, -3
     void Start()
     {
         // 20 cells: x -3,-1,1,3 across and y 5,3,1,-1,-3 down, four columns by five rows.
@@ -55,33 +55,24 @@ public class MoveController : MonoBehaviour
                 case ItemType.Small:
                     // Keys are float vectors, so block positions must land exactly on cell centres
                     // or the lookup throws.
-                    Vector2 key = t.position;
-                    allPoints[key] = true;
+                    allPoints[t.position] = true;
                     break;
 
                 case ItemType.Big:
-                    Vector2 key1 = t.position + new Vector3(1f,1f,0f);
-                    allPoints[key1] = true;
-                    Vector2 key2 = t.position + new Vector3(-1f,-1f,0f);
-                    allPoints[key2] = true;
-                    Vector2 key3 = t.position + new Vector3(1f,-1f,0f);
-                    allPoints[key3] = true;
-                    Vector2 key4 = t.position + new Vector3(-1f,1f,0f);
-                    allPoints[key4] = true;
+                    allPoints[t.position + new Vector3(1f,1f,0f)] = true;
+                    allPoints[t.position + new Vector3(-1f,-1f,0f)] = true;
+                    allPoints[t.position + new Vector3(1f,-1f,0f)] = true;
+                    allPoints[t.position + new Vector3(-1f,1f,0f)] = true;
                     break;
 
                 case ItemType.Vertical:
-                    Vector2 key5 = t.position + new Vector3(0f,1f,0f);
-                    allPoints[key5] = true;
-                    Vector2 key6 = t.position + new Vector3(0f,-1f,0f);
-                    allPoints[key6] = true;
+                    allPoints[t.position + new Vector3(0f,1f,0f)] = true;
+                    allPoints[t.position + new Vector3(0f,-1f,0f)] = true;
                     break;
 
                 case ItemType.Horizontal:
-                    Vector2 key7 = t.position + new Vector3(1f,0f,0f);
-                    allPoints[key7] = true;
-                    Vector2 key8 = t.position + new Vector3(-1f,0f,0f);
-                    allPoints[key8] = true;
+                    allPoints[t.position + new Vector3(1f,0f,0f)] = true;
+                    allPoints[t.position + new Vector3(-1f,0f,0f)] = true;
                     break;
             }
         }
@@ -118,22 +109,22 @@ public class MoveController : MonoBehaviour
         if (Input.GetMouseButtonUp(0) && CurrItem != null)
         {
             // Drag from press to release; the larger axis picks the move direction.
-            Vector3 dis = Input.mousePosition - mousepos;
+            Vector3 drag = Input.mousePosition - mousepos;
             int x = 0;
             int y = 0;
             
             // A zero drag counts as negative, so a plain click tries to move left or down.
-            if(dis.x > 0){
+            if(drag.x > 0){
                 x = 1;
             }else{
                 x = -1;
             }
-            if(dis.y > 0){
+            if(drag.y > 0){
                 y = 1;
             }else{
                 y = -1;
             }
-            if(Mathf.Abs(dis.x) > Mathf.Abs(dis.y)){
+            if(Mathf.Abs(drag.x) > Mathf.Abs(drag.y)){
                 // Every move is one cell of two units.
                 Vector2 toPos = CurrItem.position + new Vector3(x*2,0,0);
                 if(CheckPosx(CurrItem.GetComponent<Item>().size, CurrItem.position,toPos,x)){
@@ -155,7 +146,7 @@ public class MoveController : MonoBehaviour
         }   
     }
 
-    private bool CheckPosx(ItemType type, Vector2 pos, Vector2 toPos, float num){
+    private bool CheckPosx(ItemType type, Vector2 pos, Vector2 toPos, float direction){
 
         // Rejects moves whose centre leaves the grid; edge cells of wide blocks are not
         // range-checked and can throw on lookup.
@@ -185,7 +176,7 @@ public class MoveController : MonoBehaviour
                 break;
 
             case ItemType.Horizontal:
-                if(num > 0)
+                if(direction > 0)
                 {
                     // A horizontal block moving right overlaps itself, so only the leading cell is
                     // tested and only the trailing one freed.
@@ -205,7 +196,7 @@ public class MoveController : MonoBehaviour
                 }
                 break;
             case ItemType.Big:
-                if(num > 0)
+                if(direction > 0)
                 {
                     // Moving right, a big block needs just its two right-hand cells; its own
                     // middle stays filled.
@@ -232,7 +223,7 @@ public class MoveController : MonoBehaviour
         return false;
     }
 
-    private bool CheckPosy(ItemType type, Vector2 pos, Vector2 toPos, float num){
+    private bool CheckPosy(ItemType type, Vector2 pos, Vector2 toPos, float direction){
 
         if(toPos.x > 3 || toPos.x < -3 || toPos.y > 5 || toPos.y < -3){
             return false;
@@ -248,7 +239,7 @@ public class MoveController : MonoBehaviour
                 break;
 
             case ItemType.Vertical:
-                if(num > 0)
+                if(direction > 0)
                 {
                     // Moving along its length, a vertical block tests only the leading cell and
                     // frees the trailing one.
@@ -279,7 +270,7 @@ public class MoveController : MonoBehaviour
                 }
                 break;
             case ItemType.Big:
-                if(num > 0){
+                if(direction > 0){
                     // Moving up, a big block tests the top row ahead and frees its old bottom row.
                     if(allPoints[toPos + new Vector2(1,1)] == false && allPoints[toPos +new Vector2(-1,1)]==false){
                         allPoints[toPos + new Vector2(1,1)] = true;

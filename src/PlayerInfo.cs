@@ -18,7 +18,7 @@ public class PlayerInfo : MonoBehaviour
         // A second copy arrives when scene 1 is reloaded; the newer one is destroyed, keeping the
         // first.
         int numOfPlayersStats = GameObject.FindGameObjectsWithTag("PlayerPreferences").Length;
-        if((numOfPlayersStats > 1))
+        if(numOfPlayersStats > 1)
         {
             // Destroy is deferred, so the rest of Awake still runs on the copy; untagged, it is
             // not found in the meantime.

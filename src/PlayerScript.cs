@@ -30,9 +30,7 @@ public class PlayerScript : MonoBehaviour
     void Start()
     {
         rb = GetComponent<Rigidbody2D>();
-        GameObject[] playerStats = GameObject.FindGameObjectsWithTag("PlayerPreferences");
-        GameObject player = playerStats[0];
-        playerPreferences = player.GetComponent<PlayerInfo>();
+        playerPreferences = GameObject.FindGameObjectsWithTag("PlayerPreferences")[0].GetComponent<PlayerInfo>();
         // Restores position, score and time saved when the player entered a portal.
         transform.position = playerPreferences.playerLastLocation;
         score = playerPreferences.score;
